@@ -1,0 +1,9 @@
+using System;
+
+namespace XbTool
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public class BdatTypeAttribute : Attribute
+    {
+    }
+}
