@@ -1,5 +1,9 @@
+using System;
+
 namespace XbTool.Types
 {
+    [Serializable]
+    [BdatType]
     public class BTL_ChBtlRewardItem
     {
         /// <summary>
@@ -18,5 +22,6 @@ namespace XbTool.Types
         /// 相性取得アイテム個数最大値補正（加算式）
         /// </summary>
         public ushort Param1;
+        public object _ItemID;
     }
 }

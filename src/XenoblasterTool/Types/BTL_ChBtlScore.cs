@@ -1,5 +1,9 @@
+using System;
+
 namespace XbTool.Types
 {
+    [Serializable]
+    [BdatType]
     public class BTL_ChBtlScore
     {
         /// <summary>
